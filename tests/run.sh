@@ -53,7 +53,7 @@ stop_app
 saved_as() { # format, extension, what file(1) says first: selects the format, saves, checks the file
     local out=$TMP/out.$2
     if [ "$1" != PNG ]; then
-        xdotool mousemove --window "$(win "$shown")" 30 10 click 1 && xdotool key Down
+        click "$shown" && xdotool key Down
         [ -n "$(win "$1")" ] || return 1
     fi
     shown=$1
