@@ -19,7 +19,10 @@ namespace Image_Convert_Lite
                     PictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
                     // FromFile keeps the file open while the image lives, and a bad or unreadable
                     // file throws into the catch below.
+                    var previous = PictureBox1.Image;
                     PictureBox1.Image = System.Drawing.Image.FromFile(OpenFileDialog1.FileName);
+                    if (previous is object)
+                        previous.Dispose();
                 }
             }
             catch (Exception ex)
