@@ -211,12 +211,11 @@ namespace Image_Convert_Lite
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value1 = Button2_Click;
                 if (_Button2 != null)
-                    _Button2.Click -= value1;
+                    _Button2.Click -= Button2_Click;
                 _Button2 = value;
                 if (_Button2 != null)
-                    _Button2.Click += value1;
+                    _Button2.Click += Button2_Click;
             }
         }
 
@@ -231,12 +230,11 @@ namespace Image_Convert_Lite
             [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
             set
             {
-                EventHandler value1 = Button1_Click;
                 if (_Button1 != null)
-                    _Button1.Click -= value1;
+                    _Button1.Click -= Button1_Click;
                 _Button1 = value;
                 if (_Button1 != null)
-                    _Button1.Click += value1;
+                    _Button1.Click += Button1_Click;
             }
         }
 
