@@ -14,8 +14,7 @@ namespace Image_Convert_Lite.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    var temp = new System.Resources.ResourceManager("Image_Convert_Lite.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new System.Resources.ResourceManager("Image_Convert_Lite.Resources", typeof(Resources).Assembly);
                 }
 
                 return resourceMan;
