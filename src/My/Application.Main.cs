@@ -9,14 +9,8 @@ namespace Image_Convert_Lite.My
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced), System.STAThread, System.Diagnostics.DebuggerHidden]
         internal static void Main(string[] Args)
         {
-            try
-            {
-                // This must run before any window is created, or Windows Forms rejects the call.
-                System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
-            }
-            finally
-            {
-            }
+            // This must run before any window is created, or Windows Forms rejects the call.
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
 
             MyProject.Application.Run(Args);
         }
