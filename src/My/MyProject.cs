@@ -48,7 +48,7 @@ namespace Image_Convert_Lite.My
         }
 
         /// <summary>
-        /// This field is not readonly, unlike the other providers, but nothing shown reassigns it.
+        /// This field is not readonly, unlike the other providers, but nothing reassigns it.
         /// </summary>
         private static MyProject.ThreadSafeObjectProvider<MyForms> m_MyFormsObjectProvider = new MyProject.ThreadSafeObjectProvider<MyForms>();
 
